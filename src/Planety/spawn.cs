@@ -1,0 +1,22 @@
+using UnityEngine;
+
+[System.Serializable]
+public partial class spawner : MonoBehaviour
+{
+	public  spawner () 
+	{
+		Max_Timer=50;
+	}
+	
+	public  virtual void  Update () 
+	{
+		Timer ++;
+		if(Timer >= Max_Timer)//takie cus spowalniajace spawnowanie
+		{
+			Instantiate(@object, transform.position + new Vector3(0,0,0), Quaternion.Euler(0,0,0));
+			Timer = 0;
+		}
+	}
+	
+	public  virtual void  Main () {}
+}
