@@ -3,6 +3,10 @@ using UnityEngine;
 [System.Serializable]
 public partial class spawner : MonoBehaviour
 {
+	public GameObject @object;
+	public int Timer;
+	public int Max_Timer;
+
 	public  spawner () 
 	{
 		Max_Timer=50;
