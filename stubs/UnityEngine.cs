@@ -6,12 +6,13 @@ namespace UnityEngine;
 
 public record struct Vector3(float x, float y, float z)
 {
+	public static Vector3 zero => default;
 	public static Vector3 operator +(Vector3 a, Vector3 b) => new(a.x + b.x, a.y + b.y, a.z + b.z);
 }
 
 public record struct Quaternion(Vector3 eulerAngles)
 {
-	public static Quaternion Euler(float x, float y, float z) => new(new(x, y, z));
+	public static Quaternion identity => default;
 }
 
 public record struct Rect(float x, float y, float width, float height);

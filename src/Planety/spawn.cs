@@ -17,7 +17,7 @@ public partial class spawner : MonoBehaviour
 		Timer ++;
 		if(Timer >= Max_Timer)//takie cus spowalniajace spawnowanie
 		{
-			Instantiate(@object, transform.position + new Vector3(0,0,0), Quaternion.Euler(0,0,0));
+			Instantiate(@object, transform.position + Vector3.zero, Quaternion.identity);
 			Timer = 0;
 		}
 	}
